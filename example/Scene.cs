@@ -30,7 +30,6 @@ public class Scene
 
 	private static FieldInfo Field(object target, string name) => target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
 
-	// "Food" is the current food; any other tag makes a new object.
 	public GameObject Touch(string tag)
 	{
 		var other = tag == "Food" ? (GameObject)Field(foodManager, "currentFood").GetValue(foodManager) : new GameObject(tag, new Collider());
