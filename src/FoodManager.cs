@@ -49,6 +49,6 @@ public class FoodManager : MonoBehaviour
     internal void SetFoodAt(Vector3 foodPosition)
     {
         currentFood = Instantiate(prefab,foodPosition, Quaternion.identity);
-        currentFood.GetComponent<FoodTrigger>().Manager(this); ;
+        currentFood.GetComponent<FoodTrigger>().Manager(this);
     }
 }
