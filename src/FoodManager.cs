@@ -10,9 +10,7 @@ public class FoodManager : MonoBehaviour
 
     public void InstanciateFood()
     {
-        // The object cast tests whether a reference is held, bypassing Unity's overloaded null
-        // check on destroyed objects.
-        if((object)currentFood != null)
+        if(currentFood != null)
         {
             Destroy(currentFood);
         }
